@@ -702,11 +702,9 @@ class BeamDetailer {
 					workPlaneHandler.SetCurrentTransformationPlane(previousPlane);
 				}
 			}
-			// This runs after each slot, so the collected components are welded and linked again
-			// on every k, including the ones gathered for earlier slots.
-			weld_part(untreatedDet);
-			connect_details();
 		}
+		weld_part(untreatedDet);
+		connect_details();
 
 		// Ordinary details are placed at the same steps using a box plane. POSPLANE is taken from
 		// det_dir, and det_type 2 reverses the offset sign. det_nr is raised by 1000 again here,

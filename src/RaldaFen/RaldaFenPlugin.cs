@@ -10,8 +10,7 @@ using System.Data;
 using System.Collections;
 using System.Drawing;
 using pelnovel;
-using pelnovel.Bolts;
-using pelnovel.Connection;
+using static pelnovel.Connection;
 
 namespace RaldaFen
 {

@@ -6,8 +6,7 @@ using Tekla.Structures.Model.UI;
 using Tekla.Structures.Plugins;
 using Tekla.Structures;
 using pelnovel;
-using pelnovel.Bolts;
-using pelnovel.Connection;
+using static pelnovel.Connection;
 using Point = Tekla.Structures.Geometry3d.Point;
 using Operation = Tekla.Structures.Model.Operations.Operation;
 
@@ -546,8 +545,7 @@ namespace RaldaFen
             item.root_face_thick_below = this.w1_root_face_thick;
             item.root_opening_above = this.w1_root_opening;
             item.root_opening_below = this.w1_root_opening;
-            item.root_face_thick_above = this.w1_stitch;
-            item.root_face_thick_below = this.w1_stitch;
+            item.stitch = this.w1_stitch;
             list.Add(item);
             return list;
         }
