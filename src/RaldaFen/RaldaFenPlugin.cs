@@ -67,8 +67,8 @@ namespace RaldaFen
         }
 
         /// <summary>
-        /// Always returns true, even when the licence is refused, the input is invalid or an
-        /// exception occurs. Exceptions here are swallowed.
+        /// Returns false when an exception occurs, and true otherwise, even when the licence is
+        /// refused or the input is invalid.
         /// </summary>
         public override bool Run(List<InputDefinition> input)
         {
@@ -98,14 +98,20 @@ namespace RaldaFen
                         this.model = new Model();
                         WorkPlaneHandler workPlaneHandler = this.model.GetWorkPlaneHandler();
                         // The current work plane is saved here and restored after
-                        // CreateConnections. If an exception is thrown before the restore line,
-                        // the restore is skipped.
+                        // CreateConnections, also when an exception is thrown.
                         TransformationPlane currentTransformationPlane = workPlaneHandler.GetCurrentTransformationPlane();
-                        this.detailer = new BeamDetailer(ref this.pluginData, ref this.model);
-                        this.detailer.LoadParameters();
-                        // The two members are passed in pick order.
-                        ArrayList arrayList = this.detailer.CreateConnections(this.pluginData.prof1, this.pluginData.prof2);
-                        workPlaneHandler.SetCurrentTransformationPlane(currentTransformationPlane);
+                        ArrayList arrayList;
+                        try
+                        {
+                            this.detailer = new BeamDetailer(ref this.pluginData, ref this.model);
+                            this.detailer.LoadParameters();
+                            // The two members are passed in pick order.
+                            arrayList = this.detailer.CreateConnections(this.pluginData.prof1, this.pluginData.prof2);
+                        }
+                        finally
+                        {
+                            workPlaneHandler.SetCurrentTransformationPlane(currentTransformationPlane);
+                        }
                         this.ProcessResult(arrayList);
                     }
                 }
@@ -113,6 +119,7 @@ namespace RaldaFen
             catch (Exception ex)
             {
                 ex.ToString();
+                return false;
             }
             return true;
         }

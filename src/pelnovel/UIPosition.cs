@@ -101,20 +101,22 @@ namespace pelnovel
 
             try
             {
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey(CS_APP_REGKEY + @"\" + dialogName);
-                if (rk == null)
-                    return false;
+                using (RegistryKey rk = Registry.CurrentUser.OpenSubKey(CS_APP_REGKEY + @"\" + dialogName))
+                {
+                    if (rk == null)
+                        return false;
 
-                // The cast needs "X" and "Y" stored as DWORDs. A missing or wrong-typed value
-                // throws and is reported as failure.
-                p.X = (int)rk.GetValue("X");
-                p.Y = (int)rk.GetValue("Y");
+                    // The cast needs "X" and "Y" stored as DWORDs. A missing or wrong-typed value
+                    // throws and is reported as failure.
+                    p.X = (int)rk.GetValue("X");
+                    p.Y = (int)rk.GetValue("Y");
 
-                screen = (String)rk.GetValue("Screen");
-                if (screen == null)
-                    return false;
+                    screen = (String)rk.GetValue("Screen");
+                    if (screen == null)
+                        return false;
 
-                succeeded = true;
+                    succeeded = true;
+                }
             }
             catch (Exception)
             {
@@ -145,12 +147,12 @@ namespace pelnovel
             }
 
             System.Drawing.Point p = new System.Drawing.Point();
-            // Saved as an offset from the screen's top-left corner. For example, form X 2000 on a
-            // screen whose left edge is 1920 is stored as 80.
+            // Saved as an offset from the screen's working-area top-left corner, as PlaceDialog reads
+            // it. For example, form X 2000 on a screen whose working area starts at 1920 is stored as 80.
             if (result)
-                p = new System.Drawing.Point(_placementLocation.X - desktop.Bounds.Left, _placementLocation.Y - desktop.Bounds.Top);
+                p = new System.Drawing.Point(_placementLocation.X - desktop.WorkingArea.Left, _placementLocation.Y - desktop.WorkingArea.Top);
             else if (_form != null)
-                p = new System.Drawing.Point(_form.Location.X - desktop.Bounds.Left, _form.Location.Y - desktop.Bounds.Top);
+                p = new System.Drawing.Point(_form.Location.X - desktop.WorkingArea.Left, _form.Location.Y - desktop.WorkingArea.Top);
 
             SetPlacementInfo(dialogDesc, p, desktop);
         }
@@ -160,10 +162,12 @@ namespace pelnovel
             Boolean succeeded = false;
             try
             {
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey(CS_APP_REGKEY + @"\" + dialogName);
-                rk.SetValue("X", p.X);
-                rk.SetValue("Y", p.Y);
-                rk.SetValue("Screen", desktop.DeviceName);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(CS_APP_REGKEY + @"\" + dialogName))
+                {
+                    rk.SetValue("X", p.X);
+                    rk.SetValue("Y", p.Y);
+                    rk.SetValue("Screen", desktop.DeviceName);
+                }
                 succeeded = true;
             }
             catch (Exception)
