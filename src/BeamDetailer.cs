@@ -13,10 +13,10 @@ class BeamDetailer {
 	Model m;
 	ArrayList info;
 
-	Beam[] beams = new Beam[ModelDefaults.QuadCount];
+	Beam[] beams = new Beam[ModelDefaults.SlotCount];
 	double TotalLength;  // Length of the connected beams in the beam direction
 	double FreeLength;
-	int[] detType = new int[ModelDefaults.QuadCount + 1];
+	int[] detType = new int[ModelDefaults.SlotCount + 1];
 	double PurlinIndent;
 	double PurlinAdd;
 	double ConnH;
@@ -36,15 +36,15 @@ class BeamDetailer {
 	double offset_side2;
 	double SpaceBtw;
 	Point placing;
-	int[] det_nr = new int[ModelDefaults.QuadCount];
-	double[] px = new double[3 * ModelDefaults.DefaultSpacing];
-	double[] py1 = new double[3 * ModelDefaults.DefaultSpacing];
-	double[] py2 = new double[3 * ModelDefaults.DefaultSpacing];
+	int[] det_nr = new int[ModelDefaults.SlotCount];
+	double[] px = new double[3 * ModelDefaults.MaxSteps];
+	double[] py1 = new double[3 * ModelDefaults.MaxSteps];
+	double[] py2 = new double[3 * ModelDefaults.MaxSteps];
 	double dir_mult = 1;
 	LineSegment cross;
 	bool weld_error_is_written;
 	List<ModelDefaults.ConnectionParts> untreatedDet = new List<ModelDefaults.ConnectionParts>();
-	private Point[] pp = new Point[ModelDefaults.InitialCount];
+	private Point[] pp = new Point[ModelDefaults.InputPointCount];
 
 	public BeamDetailer(ref StructuresDataPlugin _sdp, ref Model _m)	{
 		sdp = _sdp;
@@ -70,7 +70,7 @@ class BeamDetailer {
 
 		// Caps the step count so the start distances cannot run past the fixed-size px, py1 and
 		// py2 arrays.
-		if (nr_extra_dist > ModelDefaults.DefaultSpacing) nr_extra_dist = ModelDefaults.DefaultSpacing;
+		if (nr_extra_dist > ModelDefaults.MaxSteps) nr_extra_dist = ModelDefaults.MaxSteps;
 		// A total under 0.1 counts as no start distances at all, so an empty or all-zero list adds
 		// no steps.
 		if (total_dist_start < 0.1) {
@@ -80,9 +80,9 @@ class BeamDetailer {
 
 		pelnovel.Input.Def(ref sdp.nr_extra_det, 0);
 
-		// Clamps the number of evenly spaced extra details to 0..DefaultSpacing, since it also
+		// Clamps the number of evenly spaced extra details to 0..MaxSteps, since it also
 		// indexes the fixed-size step arrays.
-		if (sdp.nr_extra_det < 0) sdp.nr_extra_det = 0;	else if (sdp.nr_extra_det > ModelDefaults.DefaultSpacing) sdp.nr_extra_det = ModelDefaults.DefaultSpacing;
+		if (sdp.nr_extra_det < 0) sdp.nr_extra_det = 0;	else if (sdp.nr_extra_det > ModelDefaults.MaxSteps) sdp.nr_extra_det = ModelDefaults.MaxSteps;
 
 		pelnovel.Input.Def(ref sdp.extra_dist_end, "");
 		nr_extra_dist_end = pelnovel.Input.ParseFloatList(sdp.extra_dist_end, ref purlin_dist2);
@@ -93,7 +93,7 @@ class BeamDetailer {
 			total_dist_end += purlin_dist2[i];
 		}
 
-		if (nr_extra_dist_end > ModelDefaults.DefaultSpacing) nr_extra_dist_end = ModelDefaults.DefaultSpacing;
+		if (nr_extra_dist_end > ModelDefaults.MaxSteps) nr_extra_dist_end = ModelDefaults.MaxSteps;
 
 		if (total_dist_end < 0.1) {
 			total_dist_end = 0;
@@ -101,7 +101,7 @@ class BeamDetailer {
 		}
 
 		// Det nr, den int det_nr er nr som skal brukes som nr på detaljene, forenkler kode senere
-		for (int i = 0; i < ModelDefaults.QuadCount; i++) {
+		for (int i = 0; i < ModelDefaults.SlotCount; i++) {
 			if (sdp.det[i] == 0) {
 				det_nr[i] = 0;
 			} else if (sdp.det[i] == 1) {
@@ -341,11 +341,11 @@ class BeamDetailer {
 		ComponentInput componentInput;
 		Point start = null;
 		Point end = null;
-		// This loop handles the cut or notch component, whose det value equals SideCount. It is
+		// This loop handles the cut or notch component, whose det value equals CutDetail. It is
 		// inserted once at a dummy polygon only to read CUT_NUK_KAP, then deleted. The value
 		// chooses the input polygon shape for the real inserts.
-		for (int k = 0; k < ModelDefaults.QuadCount; k++) {
-			if (sdp.det[k] == ModelDefaults.SideCount) {
+		for (int k = 0; k < ModelDefaults.SlotCount; k++) {
+			if (sdp.det[k] == ModelDefaults.CutDetail) {
 				intersection = new Polygon();
 				cutType = 0;
 				Polygon inputPolygon = new Polygon();
@@ -508,20 +508,20 @@ class BeamDetailer {
 						localCorners.Points.Add(transMat.Transform(corners.Points[j] as Point));
 					}
 					inputPolygon.Points.Clear();
-					// Cut types ZeroOffset and UnitStep need only the hit point, given twice.
-					// PairCount and TripleCount also need three face corners first. Any other
+					// Cut types PointCut and SecondPointCut need only the hit point, given twice.
+					// FaceCut and SecondFaceCut also need three face corners first. Any other
 					// value leaves the polygon empty.
-					if (cutType == ModelDefaults.ZeroOffset || cutType == ModelDefaults.UnitStep) {
+					if (cutType == ModelDefaults.PointCut || cutType == ModelDefaults.SecondPointCut) {
 						inputPolygon.Points.Add(localPoints.Points[localPoints.Points.Count - 1] as Point);
 						inputPolygon.Points.Add(localPoints.Points[localPoints.Points.Count - 1] as Point);
-						cutType = 0;
-					} else if (cutType == ModelDefaults.PairCount || cutType == ModelDefaults.TripleCount) {
+						cutType = ModelDefaults.PointCut;
+					} else if (cutType == ModelDefaults.FaceCut || cutType == ModelDefaults.SecondFaceCut) {
 						inputPolygon.Points.Add(localCorners.Points[0]);
 						inputPolygon.Points.Add(localCorners.Points[1]);
 						inputPolygon.Points.Add(localCorners.Points[2]);
 						inputPolygon.Points.Add(localPoints.Points[localPoints.Points.Count - 1] as Point);
 						inputPolygon.Points.Add(localPoints.Points[localPoints.Points.Count - 1] as Point);
-						cutType = 2;
+						cutType = ModelDefaults.FaceCut;
 					}
 					component = new Component();
 					componentInput = new ComponentInput();
@@ -542,7 +542,7 @@ class BeamDetailer {
 		// Custom components are placed at the same X steps. ccp_side chooses whether the first or
 		// last hit along the line is used as the input point, and global_dir flips the direction
 		// of the line.
-		for (int k = 0; k < ModelDefaults.QuadCount; k++) {
+		for (int k = 0; k < ModelDefaults.SlotCount; k++) {
 			curid = null;
 			if (sdp.ccp_name[k].Length > 0 && sdp.ccp_connection[k] > 0) {
 				placing = new Point(0.0, 0.0, 0.0);
@@ -709,8 +709,8 @@ class BeamDetailer {
 		// Ordinary details are placed at the same steps using a box plane. POSPLANE is taken from
 		// det_dir, and det_type 2 reverses the offset sign. det_nr is raised by 1000 again here,
 		// so this loop expects LoadParameters to have run first.
-		for (int k = 0; k < ModelDefaults.QuadCount; k++) {
-			if (sdp.det[k] > 0 && sdp.det[k] != ModelDefaults.SideCount) {
+		for (int k = 0; k < ModelDefaults.SlotCount; k++) {
+			if (sdp.det[k] > 0 && sdp.det[k] != ModelDefaults.CutDetail) {
 				transformationPlane = SetWorkPlane(new Point(0.0, 0.0, 0.0), new Vector(1000.0, 0.0, 0.0), new Vector(0.0, 1000.0, 0.0));
 				placing = new Point();
 				placing.X = 0.0;

@@ -49,40 +49,40 @@ internal class ModelDefaults
 		Minor = 4
 	}
 
-	public static readonly int InitialCount;
+	public static readonly int InputPointCount;
 
-	public static readonly int DefaultSpacing;
+	public static readonly int MaxSteps;
 
 	public static readonly int MaxLength;
 
-	public static readonly int SideCount;
+	public static readonly int CutDetail;
 
-	public static readonly int ZeroOffset;
+	public static readonly int PointCut;
 
-	public static readonly int UnitStep;
+	public static readonly int SecondPointCut;
 
-	public static readonly int PairCount;
+	public static readonly int FaceCut;
 
-	public static readonly int TripleCount;
+	public static readonly int SecondFaceCut;
 
 	public static readonly double DefaultValue;
 
-	public static readonly int QuadCount;
+	public static readonly int SlotCount;
 
 	/// <summary>
 	/// Explicit static constructor assigns every default before first use of the class.
 	/// </summary>
 	static ModelDefaults()
 	{
-		InitialCount = 2;
-		DefaultSpacing = 50;
+		InputPointCount = 2;
+		MaxSteps = 50;
 		MaxLength = 120;
-		SideCount = 2;
-		ZeroOffset = 0;
-		UnitStep = 1;
-		PairCount = 2;
-		TripleCount = 3;
+		CutDetail = 2;
+		PointCut = 0;
+		SecondPointCut = 1;
+		FaceCut = 2;
+		SecondFaceCut = 3;
 		DefaultValue = pelnovel.Constants.DEF;
-		QuadCount = 4;
+		SlotCount = 4;
 	}
 }

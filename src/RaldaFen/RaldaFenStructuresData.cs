@@ -253,8 +253,8 @@ namespace RaldaFen
 {
     /// <summary>
     /// Working copy of StructuresData. Each numbered group of four fields is flattened into an
-    /// array of length ModelDefaults.QuadCount. The constructor writes indexes 0 to 3 directly, so
-    /// QuadCount must be at least 4.
+    /// array of length ModelDefaults.SlotCount. The constructor writes indexes 0 to 3 directly, so
+    /// SlotCount must be at least 4.
     /// </summary>
     public class StructuresDataPlugin
     {
@@ -377,11 +377,11 @@ namespace RaldaFen
             this.nr_extra_det = data.nr_extra_det;
             this.extra_dist_end = data.extra_dist_end;
             this.global_dir = data.global_dir;
-            this.det = new int[ModelDefaults.QuadCount];
-            this.det_file = new string[ModelDefaults.QuadCount];
-            this.det_appl = new int[ModelDefaults.QuadCount];
-            this.det_dir = new int[ModelDefaults.QuadCount];
-            this.det_type = new int[ModelDefaults.QuadCount];
+            this.det = new int[ModelDefaults.SlotCount];
+            this.det_file = new string[ModelDefaults.SlotCount];
+            this.det_appl = new int[ModelDefaults.SlotCount];
+            this.det_dir = new int[ModelDefaults.SlotCount];
+            this.det_type = new int[ModelDefaults.SlotCount];
             this.det[0] = data.det1;
             this.det[1] = data.det2;
             this.det[2] = data.det3;
@@ -405,7 +405,7 @@ namespace RaldaFen
             // A det_dir of zero is replaced before SetDefaults runs. Indexes 0 and 1 become 4, and
             // indexes 2 and 3 become 3. For example, stored det_dir values of 0, 2, 0, 0 end up as
             // 4, 2, 3, 3. Any index at 4 or above keeps its zero.
-            for (int i = 0; i < ModelDefaults.QuadCount; i = i + 1)
+            for (int i = 0; i < ModelDefaults.SlotCount; i = i + 1)
             {
                 if (this.det_dir[i] == 0)
                 {
@@ -424,12 +424,12 @@ namespace RaldaFen
                     }
                 }
             }
-            this.ccp_name = new string[ModelDefaults.QuadCount];
-            this.ccp_file = new string[ModelDefaults.QuadCount];
-            this.ccp_orientation = new int[ModelDefaults.QuadCount];
-            this.ccp_rotation = new int[ModelDefaults.QuadCount];
-            this.ccp_side = new int[ModelDefaults.QuadCount];
-            this.ccp_connection = new int[ModelDefaults.QuadCount];
+            this.ccp_name = new string[ModelDefaults.SlotCount];
+            this.ccp_file = new string[ModelDefaults.SlotCount];
+            this.ccp_orientation = new int[ModelDefaults.SlotCount];
+            this.ccp_rotation = new int[ModelDefaults.SlotCount];
+            this.ccp_side = new int[ModelDefaults.SlotCount];
+            this.ccp_connection = new int[ModelDefaults.SlotCount];
             // Each slot is assigned on its own line, so the order of these lines does not affect
             // the result.
             this.ccp_name[1] = data.ccp_name2;
@@ -600,7 +600,7 @@ namespace RaldaFen
             }
             // The arrays are filled per index, so each of the four slots gets its own fallback
             // independently.
-            for (int i = 0; i < ModelDefaults.QuadCount; i = i + 1)
+            for (int i = 0; i < ModelDefaults.SlotCount; i = i + 1)
             {
                 if (this.parentPlugin.IsDefaultValue(this.det[i]))
                 {
@@ -627,7 +627,7 @@ namespace RaldaFen
                     this.det_type[i] = 3;
                 }
             }
-            for (int j = 0; j < ModelDefaults.QuadCount; j++)
+            for (int j = 0; j < ModelDefaults.SlotCount; j++)
             {
                 if (this.parentPlugin.IsDefaultValue(this.ccp_name[j]))
                 {
