@@ -17,10 +17,10 @@ class BeamDetailer {
 	double TotalLength;  // Length of the connected beams in the beam direction
 	double FreeLength;
 	int[] detType = new int[ModelDefaults.SlotCount + 1];
-	double PurlinIndent;
-	double PurlinAdd;
-	double ConnH;
-	double ConnW;
+	double RafterMidHeight;
+	double PurlinMidHeight;
+	double RafterLength;
+	double PurlinLength;
 	int nr_dets;
 	int nr_extra_dist;
 	int nr_extra_dist_end;
@@ -171,10 +171,10 @@ class BeamDetailer {
 		Solid solid2 = side2.GetSolid();
 		RafterH = solid.MaximumPoint.Z - solid.MinimumPoint.Z;
 		PurlinW = solid2.MaximumPoint.Z - solid2.MinimumPoint.Z;
-		PurlinIndent = (solid.MaximumPoint.Z + solid.MinimumPoint.Z) * 0.5;
-		PurlinAdd = (solid2.MaximumPoint.Z + solid2.MinimumPoint.Z) * 0.5;
-		ConnH = Math.Abs(solid.MaximumPoint.X - solid.MinimumPoint.X);
-		ConnW = Math.Abs(solid2.MaximumPoint.X - solid2.MinimumPoint.X);
+		RafterMidHeight = (solid.MaximumPoint.Z + solid.MinimumPoint.Z) * 0.5;
+		PurlinMidHeight = (solid2.MaximumPoint.Z + solid2.MinimumPoint.Z) * 0.5;
+		RafterLength = Math.Abs(solid.MaximumPoint.X - solid.MinimumPoint.X);
+		PurlinLength = Math.Abs(solid2.MaximumPoint.X - solid2.MinimumPoint.X);
 		// Sets TotalLength and moves dist_start into the same X frame as the solids. Modes 0 to 4
 		// measure between beam ends or overlaps. Modes 5 and 6 measure from a beam midpoint, so
 		// TotalLength becomes the sum of both distances. Example for mode 0: overlap 0..6000,
@@ -183,10 +183,10 @@ class BeamDetailer {
 			TotalLength = Math.Min(solid.MaximumPoint.X, solid2.MaximumPoint.X) - Math.Max(solid.MinimumPoint.X, solid2.MinimumPoint.X) - sdp.dist_start - sdp.dist_end;
 			sdp.dist_start += Math.Max(solid.MinimumPoint.X, solid2.MinimumPoint.X);
 		} else if (sdp.location_system == 1) {
-			TotalLength = ConnH - sdp.dist_start - sdp.dist_end;
+			TotalLength = RafterLength - sdp.dist_start - sdp.dist_end;
 			sdp.dist_start += solid.MinimumPoint.X;
 		} else if (sdp.location_system == 2) {
-			TotalLength = ConnW - sdp.dist_start - sdp.dist_end;
+			TotalLength = PurlinLength - sdp.dist_start - sdp.dist_end;
 			sdp.dist_start += solid2.MinimumPoint.X;
 		} else if (sdp.location_system == 3) {
 			TotalLength = solid2.MaximumPoint.X - solid.MinimumPoint.X - sdp.dist_start - sdp.dist_end;
@@ -329,7 +329,7 @@ class BeamDetailer {
 		} else if (sdp.excentr_ref == 2) {
 			eksentr = solid.MaximumPoint.Z;
 		} else if (sdp.excentr_ref == 3) {
-			eksentr = -PurlinAdd;
+			eksentr = -PurlinMidHeight;
 		} else if (sdp.excentr_ref == 4) {
 			eksentr = -solid2.MaximumPoint.Z;
 		} else if (sdp.excentr_ref == 5) {
@@ -367,9 +367,9 @@ class BeamDetailer {
 				placing = new Point(0.0, 0.0, 0.0);
 				double offset = 0.0;
 				if (k == 0 || k == 1) {
-					offset = sdp.excentr - PurlinAdd - eksentr;
+					offset = sdp.excentr - PurlinMidHeight - eksentr;
 				} else if (k == 2 || k == 3) {
-					offset = sdp.excentr - PurlinIndent - eksentr;
+					offset = sdp.excentr - RafterMidHeight - eksentr;
 				}
 				double yDist = 0.0;
 				// For each position a long line through the beam is built from the chosen
@@ -381,16 +381,16 @@ class BeamDetailer {
 					if (sdp.det_dir[k] == 1) {
 						if (k == 0 || k == 1) {
 							yDist += py2[i];
-							start = new Point(-5000000.0, solid2.MinimumPoint.Y + yDist, PurlinAdd + offset);
-							end = new Point(5000000.0, solid2.MinimumPoint.Y + yDist, PurlinAdd + offset);
+							start = new Point(-5000000.0, solid2.MinimumPoint.Y + yDist, PurlinMidHeight + offset);
+							end = new Point(5000000.0, solid2.MinimumPoint.Y + yDist, PurlinMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid2.MaximumPoint.X, solid2.MaximumPoint.Y, solid2.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid2.MaximumPoint.X, solid2.MaximumPoint.Y, solid2.MaximumPoint.Z));
 							corners.Points.Add(new Point(solid2.MaximumPoint.X, solid2.MinimumPoint.Y, solid2.MaximumPoint.Z));
 						} else if (k == 2 || k == 3) {
 							yDist += py1[i];
-							start = new Point(-5000000.0, solid.MinimumPoint.Y + yDist, PurlinIndent + offset);
-							end = new Point(5000000.0, solid.MinimumPoint.Y + yDist, PurlinIndent + offset);
+							start = new Point(-5000000.0, solid.MinimumPoint.Y + yDist, RafterMidHeight + offset);
+							end = new Point(5000000.0, solid.MinimumPoint.Y + yDist, RafterMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid.MaximumPoint.X, solid.MaximumPoint.Y, solid.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid.MaximumPoint.X, solid.MaximumPoint.Y, solid.MaximumPoint.Z));
@@ -399,16 +399,16 @@ class BeamDetailer {
 					} else if (sdp.det_dir[k] == 2) {
 						if (k == 0 || k == 1) {
 							yDist += py2[i];
-							start = new Point(5000000.0, solid2.MinimumPoint.Y + yDist, PurlinAdd + offset);
-							end = new Point(-5000000.0, solid2.MinimumPoint.Y + yDist, PurlinAdd + offset);
+							start = new Point(5000000.0, solid2.MinimumPoint.Y + yDist, PurlinMidHeight + offset);
+							end = new Point(-5000000.0, solid2.MinimumPoint.Y + yDist, PurlinMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MinimumPoint.Y, solid2.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MinimumPoint.Y, solid2.MaximumPoint.Z));
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MaximumPoint.Y, solid2.MaximumPoint.Z));
 						} else if (k == 2 || k == 3) {
 							yDist += py1[i];
-							start = new Point(5000000.0, solid.MinimumPoint.Y + yDist, PurlinIndent + offset);
-							end = new Point(-5000000.0, solid.MinimumPoint.Y + yDist, PurlinIndent + offset);
+							start = new Point(5000000.0, solid.MinimumPoint.Y + yDist, RafterMidHeight + offset);
+							end = new Point(-5000000.0, solid.MinimumPoint.Y + yDist, RafterMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MinimumPoint.Y, solid.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MinimumPoint.Y, solid.MaximumPoint.Z));
@@ -416,15 +416,15 @@ class BeamDetailer {
 						}
 					} else if (sdp.det_dir[k] == 3) {
 						if (k == 0 || k == 1) {
-							start = new Point(placing.X, -5000000.0, PurlinAdd - offset);
-							end = new Point(placing.X, 5000000.0, PurlinAdd - offset);
+							start = new Point(placing.X, -5000000.0, PurlinMidHeight - offset);
+							end = new Point(placing.X, 5000000.0, PurlinMidHeight - offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MaximumPoint.Y, solid2.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MaximumPoint.Y, solid2.MaximumPoint.Z));
 							corners.Points.Add(new Point(solid2.MaximumPoint.X, solid2.MaximumPoint.Y, solid2.MaximumPoint.Z));
 						} else if (k == 2 || k == 3) {
-							start = new Point(placing.X, -5000000.0, PurlinIndent + offset);
-							end = new Point(placing.X, 5000000.0, PurlinIndent + offset);
+							start = new Point(placing.X, -5000000.0, RafterMidHeight + offset);
+							end = new Point(placing.X, 5000000.0, RafterMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MaximumPoint.Y, solid.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MaximumPoint.Y, solid.MaximumPoint.Z));
@@ -432,15 +432,15 @@ class BeamDetailer {
 						}
 					} else if (sdp.det_dir[k] == 4) {
 						if (k == 0 || k == 1) {
-							start = new Point(placing.X, 5000000.0, PurlinAdd + offset);
-							end = new Point(placing.X, -5000000.0, PurlinAdd + offset);
+							start = new Point(placing.X, 5000000.0, PurlinMidHeight + offset);
+							end = new Point(placing.X, -5000000.0, PurlinMidHeight + offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MinimumPoint.Y, solid2.MaximumPoint.Z));
 							corners.Points.Add(new Point(solid2.MinimumPoint.X, solid2.MinimumPoint.Y, solid2.MinimumPoint.Z));
 							corners.Points.Add(new Point(solid2.MaximumPoint.X, solid2.MinimumPoint.Y, solid2.MinimumPoint.Z));
 						} else if (k == 2 || k == 3) {
-							start = new Point(placing.X, 5000000.0, PurlinIndent - offset);
-							end = new Point(placing.X, -5000000.0, PurlinIndent - offset);
+							start = new Point(placing.X, 5000000.0, RafterMidHeight - offset);
+							end = new Point(placing.X, -5000000.0, RafterMidHeight - offset);
 							cross = new LineSegment(start, end);
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MinimumPoint.Y, solid.MaximumPoint.Z));
 							corners.Points.Add(new Point(solid.MinimumPoint.X, solid.MinimumPoint.Y, solid.MinimumPoint.Z));
@@ -548,49 +548,49 @@ class BeamDetailer {
 				placing = new Point(0.0, 0.0, 0.0);
 				double offset = 0.0;
 				if (k == 0 || k == 1) {
-					offset = sdp.excentr - PurlinAdd - eksentr;
+					offset = sdp.excentr - PurlinMidHeight - eksentr;
 				} else if (k == 2 || k == 3) {
-					offset = sdp.excentr - PurlinIndent - eksentr;
+					offset = sdp.excentr - RafterMidHeight - eksentr;
 				}
 				for (int i = 0; i < nr_dets; i++) {
 					placing.X += px[i];
 					if (k == 0 || k == 1) {
 						if (sdp.ccp_side[k] == 0) {
 							if (sdp.global_dir == 0 || sdp.global_dir == 2) {
-								start = new Point(placing.X, 5000000.0, PurlinAdd - offset);
-								end = new Point(placing.X, -5000000.0, PurlinAdd - offset);
+								start = new Point(placing.X, 5000000.0, PurlinMidHeight - offset);
+								end = new Point(placing.X, -5000000.0, PurlinMidHeight - offset);
 							} else {
-								start = new Point(placing.X, -5000000.0, PurlinAdd - offset);
-								end = new Point(placing.X, 5000000.0, PurlinAdd - offset);
+								start = new Point(placing.X, -5000000.0, PurlinMidHeight - offset);
+								end = new Point(placing.X, 5000000.0, PurlinMidHeight - offset);
 							}
 							cross = new LineSegment(start, end);
 						} else if (sdp.ccp_side[k] == 1) {
 							if (sdp.global_dir == 0 || sdp.global_dir == 2) {
-								start = new Point(placing.X, 5000000.0, PurlinAdd + offset);
-								end = new Point(placing.X, -5000000.0, PurlinAdd + offset);
+								start = new Point(placing.X, 5000000.0, PurlinMidHeight + offset);
+								end = new Point(placing.X, -5000000.0, PurlinMidHeight + offset);
 							} else {
-								start = new Point(placing.X, -5000000.0, PurlinAdd + offset);
-								end = new Point(placing.X, 5000000.0, PurlinAdd + offset);
+								start = new Point(placing.X, -5000000.0, PurlinMidHeight + offset);
+								end = new Point(placing.X, 5000000.0, PurlinMidHeight + offset);
 							}
 							cross = new LineSegment(start, end);
 						}
 					} else if (k == 2 || k == 3) {
 						if (sdp.ccp_side[k] == 0) {
 							if (sdp.global_dir == 0 || sdp.global_dir == 2) {
-								start = new Point(placing.X, 5000000.0, PurlinIndent + offset);
-								end = new Point(placing.X, -5000000.0, PurlinIndent + offset);
+								start = new Point(placing.X, 5000000.0, RafterMidHeight + offset);
+								end = new Point(placing.X, -5000000.0, RafterMidHeight + offset);
 							} else {
-								start = new Point(placing.X, -5000000.0, PurlinIndent + offset);
-								end = new Point(placing.X, 5000000.0, PurlinIndent + offset);
+								start = new Point(placing.X, -5000000.0, RafterMidHeight + offset);
+								end = new Point(placing.X, 5000000.0, RafterMidHeight + offset);
 							}
 							cross = new LineSegment(start, end);
 						} else if (sdp.ccp_side[k] == 1) {
 							if (sdp.global_dir == 0 || sdp.global_dir == 2) {
-								start = new Point(placing.X, 5000000.0, PurlinIndent - offset);
-								end = new Point(placing.X, -5000000.0, PurlinIndent - offset);
+								start = new Point(placing.X, 5000000.0, RafterMidHeight - offset);
+								end = new Point(placing.X, -5000000.0, RafterMidHeight - offset);
 							} else {
-								start = new Point(placing.X, -5000000.0, PurlinIndent - offset);
-								end = new Point(placing.X, 5000000.0, PurlinIndent - offset);
+								start = new Point(placing.X, -5000000.0, RafterMidHeight - offset);
+								end = new Point(placing.X, 5000000.0, RafterMidHeight - offset);
 							}
 							cross = new LineSegment(start, end);
 						}
@@ -744,17 +744,17 @@ class BeamDetailer {
 					}
 					if (detType[k] == 90001008) {
 						if (k == 0 || k == 1) {
-							placingDist = dir_mult * (sdp.excentr - PurlinAdd - eksentr);
+							placingDist = dir_mult * (sdp.excentr - PurlinMidHeight - eksentr);
 						}
 						if (k == 2 || k == 3) {
-							placingDist = -dir_mult * (sdp.excentr - PurlinIndent - eksentr);
+							placingDist = -dir_mult * (sdp.excentr - RafterMidHeight - eksentr);
 						}
 					} else if (detType[k] == 90001011 || detType[k] == 1011) {
 						if (k == 0 || k == 1) {
-							cutPos = dir_mult * (sdp.excentr - PurlinAdd - eksentr);
+							cutPos = dir_mult * (sdp.excentr - PurlinMidHeight - eksentr);
 						}
 						if (k == 2 || k == 3) {
-							cutPos = -dir_mult * (sdp.excentr - PurlinIndent - eksentr);
+							cutPos = -dir_mult * (sdp.excentr - RafterMidHeight - eksentr);
 						}
 					}
 					Detail detail = new Detail();
@@ -828,26 +828,26 @@ class BeamDetailer {
 				}
 				ModelObjectEnumerator children = untreatedDet[i].ComponentItem.GetChildren();
 				children.Reset();
-				ArrayList arrayList = new ArrayList();
+				ArrayList parts = new ArrayList();
 				while (children.MoveNext()) {
 					Part part = children.Current as Part;
 					if (part != null) {
-						arrayList.Add(part);
+						parts.Add(part);
 					}
 				}
-				ModelObjectEnumerator children2 = untreatedDet[j].ComponentItem.GetChildren();
-				children2.Reset();
-				ArrayList arrayList2 = new ArrayList();
-				while (children2.MoveNext()) {
-					Part part2 = children2.Current as Part;
-					if (part2 != null) {
-						arrayList2.Add(part2);
+				ModelObjectEnumerator otherChildren = untreatedDet[j].ComponentItem.GetChildren();
+				otherChildren.Reset();
+				ArrayList otherParts = new ArrayList();
+				while (otherChildren.MoveNext()) {
+					Part otherPart = otherChildren.Current as Part;
+					if (otherPart != null) {
+						otherParts.Add(otherPart);
 					}
 				}
-				for (int a = 0; a < arrayList.Count; a++) {
-					for (int b = 0; b < arrayList2.Count; b++) {
-						remove_sub_assembly(arrayList[a] as Part, arrayList2[b] as Part);
-						remove_sub_assembly(arrayList2[b] as Part, arrayList[a] as Part);
+				for (int a = 0; a < parts.Count; a++) {
+					for (int b = 0; b < otherParts.Count; b++) {
+						remove_sub_assembly(parts[a] as Part, otherParts[b] as Part);
+						remove_sub_assembly(otherParts[b] as Part, parts[a] as Part);
 					}
 				}
 			}
