@@ -27,23 +27,23 @@ namespace RaldaFen.Tests
             using (RaldaFenForm form = new RaldaFenForm())
             {
                 form.Show();
-                TextBox length = Find<TextBox>(form, "tB_ToeSlackLength");
+                TextBox weldSize = Find<TextBox>(form, "tB_WeldSize");
                 TextBox prefix = Find<TextBox>(form, "textBox_Prefix");
-                length.Text = "12.5";
+                weldSize.Text = "12.5";
                 Click(form, "Apply");
-                length.Text = string.Empty;
+                weldSize.Text = string.Empty;
                 Click(form, "Get");
-                Assert.Equal("12.5", length.Text);
+                Assert.Equal("12.5", weldSize.Text);
 
-                Find<CheckBox>(form, "chk_ToeSlackUse").Checked = false;
-                length.Text = "7";
+                Find<CheckBox>(form, "chk_WeldSize").Checked = false;
+                weldSize.Text = "7";
                 prefix.Text = "4";
                 Click(form, "Modify");
                 Assert.Equal(12.5, form.Attributes["UC_weldSize"]);
                 Assert.Equal(4.0, form.Attributes["UC_Prefix"]);
 
                 Click(form, "On/Off");
-                Assert.True(Find<CheckBox>(form, "chk_ToeSlackUse").Checked);
+                Assert.True(Find<CheckBox>(form, "chk_WeldSize").Checked);
                 Assert.False(Find<CheckBox>(form, "chk_query_c11S").Checked);
                 Find<TextBox>(form, "tB_catalogfile11").Text = "5";
                 Assert.True(Find<CheckBox>(form, "chk_query_c11S").Checked);

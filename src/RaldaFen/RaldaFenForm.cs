@@ -16,11 +16,11 @@ namespace RaldaFen
         private Tekla.Structures.Dialog.UIControls.OkApplyModifyGetOnOffCancel okApplyModifyGetOnOffCancel1;
         private System.Windows.Forms.TabControl MethodsTabControl;
         private System.Windows.Forms.TabPage PluginTabPage;
-        private System.Windows.Forms.TextBox tB_ToeSlackLength;
-        private System.Windows.Forms.CheckBox chk_ToeSlackUse;
-        private System.Windows.Forms.CheckBox chk_ToeSlackUsebyEmbedment;
-        private System.Windows.Forms.Label lbl_ToeSlackUsebyEmbedment;
-        private System.Windows.Forms.ComboBox comboBox_ToeSlackStrategy;
+        private System.Windows.Forms.TextBox tB_WeldSize;
+        private System.Windows.Forms.CheckBox chk_WeldSize;
+        private System.Windows.Forms.CheckBox chk_ZigZag;
+        private System.Windows.Forms.Label lbl_ZigZag;
+        private System.Windows.Forms.ComboBox comboBox_ZigZag;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.CheckBox chk_SeamPlateMake;
@@ -92,7 +92,7 @@ namespace RaldaFen
         private Tekla.Structures.Dialog.UIControls.ImageListComboBox comboBox_class14;
         private Tekla.Structures.Dialog.UIControls.ImageListComboBox comboBox_class12;
         private Tekla.Structures.Dialog.UIControls.ImageListComboBox comboBox_class13;
-        private System.Windows.Forms.TabPage splitPlateToeSlackMethodsPage;
+        private System.Windows.Forms.TabPage splitPlateMethodsPage;
         private System.Windows.Forms.TextBox tB_CatStored4;
         private System.Windows.Forms.TextBox tB_CatStored3;
         private System.Windows.Forms.TextBox tB_CatStored2;
@@ -280,7 +280,7 @@ namespace RaldaFen
             this.Get();
         }
 
-        private void HelpButton_Click(object sender, EventArgs e)
+        private void OnOffButton_Click(object sender, EventArgs e)
         {
             this.ToggleSelection();
         }
@@ -416,22 +416,22 @@ namespace RaldaFen
             this.chk_query_c14C.Checked = true;
         }
 
-        private void textBox6_TextChanged(object sender, EventArgs e)
+        private void tB_catalogfile11_TextChanged(object sender, EventArgs e)
         {
             this.chk_query_c11S.Checked = true;
         }
 
-        private void textBox8_TextChanged(object sender, EventArgs e)
+        private void tB_catalogfile14_TextChanged(object sender, EventArgs e)
         {
             this.chk_query_c14S.Checked = true;
         }
 
-        private void textBox9_TextChanged(object sender, EventArgs e)
+        private void tB_catalogfile13_TextChanged(object sender, EventArgs e)
         {
             this.chk_query_c13S.Checked = true;
         }
 
-        private void textBox10_TextChanged(object sender, EventArgs e)
+        private void tB_catalogfile12_TextChanged(object sender, EventArgs e)
         {
             this.chk_query_c12S.Checked = true;
         }

@@ -18,11 +18,11 @@ namespace RaldaFen
             this.okApplyModifyGetOnOffCancel1 = new Tekla.Structures.Dialog.UIControls.OkApplyModifyGetOnOffCancel();
             this.MethodsTabControl = new System.Windows.Forms.TabControl();
             this.PluginTabPage = new System.Windows.Forms.TabPage();
-            this.tB_ToeSlackLength = new System.Windows.Forms.TextBox();
-            this.chk_ToeSlackUse = new System.Windows.Forms.CheckBox();
-            this.chk_ToeSlackUsebyEmbedment = new System.Windows.Forms.CheckBox();
-            this.lbl_ToeSlackUsebyEmbedment = new System.Windows.Forms.Label();
-            this.comboBox_ToeSlackStrategy = new System.Windows.Forms.ComboBox();
+            this.tB_WeldSize = new System.Windows.Forms.TextBox();
+            this.chk_WeldSize = new System.Windows.Forms.CheckBox();
+            this.chk_ZigZag = new System.Windows.Forms.CheckBox();
+            this.lbl_ZigZag = new System.Windows.Forms.Label();
+            this.comboBox_ZigZag = new System.Windows.Forms.ComboBox();
             this.label40 = new System.Windows.Forms.Label();
             this.label37 = new System.Windows.Forms.Label();
             this.chk_SeamPlateMake = new System.Windows.Forms.CheckBox();
@@ -94,7 +94,7 @@ namespace RaldaFen
             this.comboBox_class14 = new Tekla.Structures.Dialog.UIControls.ImageListComboBox();
             this.comboBox_class12 = new Tekla.Structures.Dialog.UIControls.ImageListComboBox();
             this.comboBox_class13 = new Tekla.Structures.Dialog.UIControls.ImageListComboBox();
-            this.splitPlateToeSlackMethodsPage = new System.Windows.Forms.TabPage();
+            this.splitPlateMethodsPage = new System.Windows.Forms.TabPage();
             this.tB_CatStored4 = new System.Windows.Forms.TextBox();
             this.tB_CatStored3 = new System.Windows.Forms.TextBox();
             this.tB_CatStored2 = new System.Windows.Forms.TextBox();
@@ -241,7 +241,7 @@ namespace RaldaFen
             this.IconsMethodsTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picture_v9)).BeginInit();
             this.QueriesTabPage.SuspendLayout();
-            this.splitPlateToeSlackMethodsPage.SuspendLayout();
+            this.splitPlateMethodsPage.SuspendLayout();
             this.detailsTabPage.SuspendLayout();
             this.defaultAttributesMethodsTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Default)).BeginInit();
@@ -281,7 +281,7 @@ namespace RaldaFen
             this.okApplyModifyGetOnOffCancel1.ApplyClicked += new System.EventHandler(this.ApplyButton_Click);
             this.okApplyModifyGetOnOffCancel1.ModifyClicked += new System.EventHandler(this.ModifyButton_Click);
             this.okApplyModifyGetOnOffCancel1.GetClicked += new System.EventHandler(this.GetValuesButton_Click);
-            this.okApplyModifyGetOnOffCancel1.OnOffClicked += new System.EventHandler(this.HelpButton_Click);
+            this.okApplyModifyGetOnOffCancel1.OnOffClicked += new System.EventHandler(this.OnOffButton_Click);
             this.okApplyModifyGetOnOffCancel1.CancelClicked += new System.EventHandler(this.CancelButton_Click);
             // 
             // MethodsTabControl
@@ -292,7 +292,7 @@ namespace RaldaFen
             this.MethodsTabControl.Controls.Add(this.PluginTabPage);
             this.MethodsTabControl.Controls.Add(this.IconsMethodsTabPage);
             this.MethodsTabControl.Controls.Add(this.QueriesTabPage);
-            this.MethodsTabControl.Controls.Add(this.splitPlateToeSlackMethodsPage);
+            this.MethodsTabControl.Controls.Add(this.splitPlateMethodsPage);
             this.MethodsTabControl.Controls.Add(this.detailsTabPage);
             this.MethodsTabControl.Controls.Add(this.defaultAttributesMethodsTabPage);
             this.MethodsTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -307,11 +307,11 @@ namespace RaldaFen
             this.structuresExtender.SetAttributeName(this.PluginTabPage, null);
             this.structuresExtender.SetAttributeTypeName(this.PluginTabPage, null);
             this.structuresExtender.SetBindPropertyName(this.PluginTabPage, null);
-            this.PluginTabPage.Controls.Add(this.tB_ToeSlackLength);
-            this.PluginTabPage.Controls.Add(this.chk_ToeSlackUse);
-            this.PluginTabPage.Controls.Add(this.chk_ToeSlackUsebyEmbedment);
-            this.PluginTabPage.Controls.Add(this.lbl_ToeSlackUsebyEmbedment);
-            this.PluginTabPage.Controls.Add(this.comboBox_ToeSlackStrategy);
+            this.PluginTabPage.Controls.Add(this.tB_WeldSize);
+            this.PluginTabPage.Controls.Add(this.chk_WeldSize);
+            this.PluginTabPage.Controls.Add(this.chk_ZigZag);
+            this.PluginTabPage.Controls.Add(this.lbl_ZigZag);
+            this.PluginTabPage.Controls.Add(this.comboBox_ZigZag);
             this.PluginTabPage.Controls.Add(this.label40);
             this.PluginTabPage.Controls.Add(this.label37);
             this.PluginTabPage.Controls.Add(this.chk_SeamPlateMake);
@@ -330,76 +330,76 @@ namespace RaldaFen
             this.PluginTabPage.Text = "PluginProps";
             this.PluginTabPage.UseVisualStyleBackColor = true;
             // 
-            // tB_ToeSlackLength
+            // tB_WeldSize
             // 
-            this.structuresExtender.SetAttributeName(this.tB_ToeSlackLength, "UC_weldSize");
-            this.structuresExtender.SetAttributeTypeName(this.tB_ToeSlackLength, "System.Double");
-            this.structuresExtender.SetBindPropertyName(this.tB_ToeSlackLength, "Text");
-            this.tB_ToeSlackLength.Location = new System.Drawing.Point(388, 147);
-            this.tB_ToeSlackLength.Name = "tB_ToeSlackLength";
-            this.tB_ToeSlackLength.Size = new System.Drawing.Size(100, 20);
-            this.tB_ToeSlackLength.TabIndex = 14;
+            this.structuresExtender.SetAttributeName(this.tB_WeldSize, "UC_weldSize");
+            this.structuresExtender.SetAttributeTypeName(this.tB_WeldSize, "System.Double");
+            this.structuresExtender.SetBindPropertyName(this.tB_WeldSize, "Text");
+            this.tB_WeldSize.Location = new System.Drawing.Point(388, 147);
+            this.tB_WeldSize.Name = "tB_WeldSize";
+            this.tB_WeldSize.Size = new System.Drawing.Size(100, 20);
+            this.tB_WeldSize.TabIndex = 14;
             // 
-            // chk_ToeSlackUse
+            // chk_WeldSize
             // 
-            this.structuresExtender.SetAttributeName(this.chk_ToeSlackUse, "UC_weldSize");
-            this.structuresExtender.SetAttributeTypeName(this.chk_ToeSlackUse, null);
-            this.chk_ToeSlackUse.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.chk_ToeSlackUse, null);
-            this.chk_ToeSlackUse.Checked = true;
-            this.chk_ToeSlackUse.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.structuresExtender.SetIsFilter(this.chk_ToeSlackUse, true);
-            this.chk_ToeSlackUse.Location = new System.Drawing.Point(367, 150);
-            this.chk_ToeSlackUse.Name = "chk_ToeSlackUse";
-            this.chk_ToeSlackUse.Size = new System.Drawing.Size(15, 14);
-            this.chk_ToeSlackUse.TabIndex = 13;
-            this.chk_ToeSlackUse.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.chk_WeldSize, "UC_weldSize");
+            this.structuresExtender.SetAttributeTypeName(this.chk_WeldSize, null);
+            this.chk_WeldSize.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.chk_WeldSize, null);
+            this.chk_WeldSize.Checked = true;
+            this.chk_WeldSize.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.chk_WeldSize, true);
+            this.chk_WeldSize.Location = new System.Drawing.Point(367, 150);
+            this.chk_WeldSize.Name = "chk_WeldSize";
+            this.chk_WeldSize.Size = new System.Drawing.Size(15, 14);
+            this.chk_WeldSize.TabIndex = 13;
+            this.chk_WeldSize.UseVisualStyleBackColor = true;
             // 
-            // chk_ToeSlackUsebyEmbedment
+            // chk_ZigZag
             // 
-            this.structuresExtender.SetAttributeName(this.chk_ToeSlackUsebyEmbedment, "UC_ZigZag");
-            this.structuresExtender.SetAttributeTypeName(this.chk_ToeSlackUsebyEmbedment, null);
-            this.chk_ToeSlackUsebyEmbedment.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.chk_ToeSlackUsebyEmbedment, null);
-            this.chk_ToeSlackUsebyEmbedment.Checked = true;
-            this.chk_ToeSlackUsebyEmbedment.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.structuresExtender.SetIsFilter(this.chk_ToeSlackUsebyEmbedment, true);
-            this.chk_ToeSlackUsebyEmbedment.Location = new System.Drawing.Point(181, 150);
-            this.chk_ToeSlackUsebyEmbedment.Name = "chk_ToeSlackUsebyEmbedment";
-            this.chk_ToeSlackUsebyEmbedment.Size = new System.Drawing.Size(15, 14);
-            this.chk_ToeSlackUsebyEmbedment.TabIndex = 12;
-            this.chk_ToeSlackUsebyEmbedment.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.chk_ZigZag, "UC_ZigZag");
+            this.structuresExtender.SetAttributeTypeName(this.chk_ZigZag, null);
+            this.chk_ZigZag.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.chk_ZigZag, null);
+            this.chk_ZigZag.Checked = true;
+            this.chk_ZigZag.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.chk_ZigZag, true);
+            this.chk_ZigZag.Location = new System.Drawing.Point(181, 150);
+            this.chk_ZigZag.Name = "chk_ZigZag";
+            this.chk_ZigZag.Size = new System.Drawing.Size(15, 14);
+            this.chk_ZigZag.TabIndex = 12;
+            this.chk_ZigZag.UseVisualStyleBackColor = true;
             // 
-            // lbl_ToeSlackUsebyEmbedment
+            // lbl_ZigZag
             // 
-            this.structuresExtender.SetAttributeName(this.lbl_ToeSlackUsebyEmbedment, null);
-            this.structuresExtender.SetAttributeTypeName(this.lbl_ToeSlackUsebyEmbedment, null);
-            this.lbl_ToeSlackUsebyEmbedment.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.lbl_ToeSlackUsebyEmbedment, null);
-            this.lbl_ToeSlackUsebyEmbedment.Location = new System.Drawing.Point(30, 150);
-            this.lbl_ToeSlackUsebyEmbedment.Name = "lbl_ToeSlackUsebyEmbedment";
-            this.lbl_ToeSlackUsebyEmbedment.Size = new System.Drawing.Size(83, 13);
-            this.lbl_ToeSlackUsebyEmbedment.TabIndex = 11;
-            this.lbl_ToeSlackUsebyEmbedment.Text = "UseByEmbedment";
+            this.structuresExtender.SetAttributeName(this.lbl_ZigZag, null);
+            this.structuresExtender.SetAttributeTypeName(this.lbl_ZigZag, null);
+            this.lbl_ZigZag.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.lbl_ZigZag, null);
+            this.lbl_ZigZag.Location = new System.Drawing.Point(30, 150);
+            this.lbl_ZigZag.Name = "lbl_ZigZag";
+            this.lbl_ZigZag.Size = new System.Drawing.Size(83, 13);
+            this.lbl_ZigZag.TabIndex = 11;
+            this.lbl_ZigZag.Text = "UseByEmbedment";
             // 
-            // comboBox_ToeSlackStrategy
+            // comboBox_ZigZag
             // 
-            this.structuresExtender.SetAttributeName(this.comboBox_ToeSlackStrategy, "UC_ZigZag");
-            this.structuresExtender.SetAttributeTypeName(this.comboBox_ToeSlackStrategy, "System.Int32");
-            this.structuresExtender.SetBindPropertyName(this.comboBox_ToeSlackStrategy, "SelectedItem");
-            this.comboBox_ToeSlackStrategy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_ToeSlackStrategy.FormattingEnabled = true;
-            this.comboBox_ToeSlackStrategy.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.comboBox_ZigZag, "UC_ZigZag");
+            this.structuresExtender.SetAttributeTypeName(this.comboBox_ZigZag, "System.Int32");
+            this.structuresExtender.SetBindPropertyName(this.comboBox_ZigZag, "SelectedItem");
+            this.comboBox_ZigZag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_ZigZag.FormattingEnabled = true;
+            this.comboBox_ZigZag.Items.AddRange(new object[] {
             "AsPossible",
             "DoCleverOrNot",
             "Off",
             "On",
             "Smart",
             "StrictlyToeSlack"});
-            this.comboBox_ToeSlackStrategy.Location = new System.Drawing.Point(202, 147);
-            this.comboBox_ToeSlackStrategy.Name = "comboBox_ToeSlackStrategy";
-            this.comboBox_ToeSlackStrategy.Size = new System.Drawing.Size(150, 21);
-            this.comboBox_ToeSlackStrategy.TabIndex = 10;
+            this.comboBox_ZigZag.Location = new System.Drawing.Point(202, 147);
+            this.comboBox_ZigZag.Name = "comboBox_ZigZag";
+            this.comboBox_ZigZag.Size = new System.Drawing.Size(150, 21);
+            this.comboBox_ZigZag.TabIndex = 10;
             // 
             // label40
             // 
@@ -976,7 +976,7 @@ namespace RaldaFen
             this.tB_catalogfile14.Name = "tB_catalogfile14";
             this.tB_catalogfile14.Size = new System.Drawing.Size(60, 20);
             this.tB_catalogfile14.TabIndex = 35;
-            this.tB_catalogfile14.TextChanged += new System.EventHandler(this.textBox8_TextChanged);
+            this.tB_catalogfile14.TextChanged += new System.EventHandler(this.tB_catalogfile14_TextChanged);
             // 
             // chk_query_c13A
             // 
@@ -1084,7 +1084,7 @@ namespace RaldaFen
             this.tB_catalogfile13.Name = "tB_catalogfile13";
             this.tB_catalogfile13.Size = new System.Drawing.Size(60, 20);
             this.tB_catalogfile13.TabIndex = 27;
-            this.tB_catalogfile13.TextChanged += new System.EventHandler(this.textBox9_TextChanged);
+            this.tB_catalogfile13.TextChanged += new System.EventHandler(this.tB_catalogfile13_TextChanged);
             // 
             // chk_query_c12A
             // 
@@ -1192,7 +1192,7 @@ namespace RaldaFen
             this.tB_catalogfile12.Name = "tB_catalogfile12";
             this.tB_catalogfile12.Size = new System.Drawing.Size(60, 20);
             this.tB_catalogfile12.TabIndex = 19;
-            this.tB_catalogfile12.TextChanged += new System.EventHandler(this.textBox10_TextChanged);
+            this.tB_catalogfile12.TextChanged += new System.EventHandler(this.tB_catalogfile12_TextChanged);
             // 
             // chk_query_c11A
             // 
@@ -1300,7 +1300,7 @@ namespace RaldaFen
             this.tB_catalogfile11.Name = "tB_catalogfile11";
             this.tB_catalogfile11.Size = new System.Drawing.Size(60, 20);
             this.tB_catalogfile11.TabIndex = 11;
-            this.tB_catalogfile11.TextChanged += new System.EventHandler(this.textBox6_TextChanged);
+            this.tB_catalogfile11.TextChanged += new System.EventHandler(this.tB_catalogfile11_TextChanged);
             // 
             // chk_query_c14C
             // 
@@ -1492,90 +1492,90 @@ namespace RaldaFen
             this.comboBox_class13.ToolTipText = "";
             this.comboBox_class13.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(this.comboBox_class13_SelectedIndexChanged);
             // 
-            // splitPlateToeSlackMethodsPage
+            // splitPlateMethodsPage
             // 
-            this.structuresExtender.SetAttributeName(this.splitPlateToeSlackMethodsPage, null);
-            this.structuresExtender.SetAttributeTypeName(this.splitPlateToeSlackMethodsPage, null);
-            this.structuresExtender.SetBindPropertyName(this.splitPlateToeSlackMethodsPage, null);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatStored4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatStored3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatStored2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatStored1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatList4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatList3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatList2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatList1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatList4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatList3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatList2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatList1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatName4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatName3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatName2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatName1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatRow4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.componentCatalog4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMode4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatSide4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatClass4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMerge4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatName4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatStored4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatName4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMode4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatSide4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMerge4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatClass4);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatRow3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.componentCatalog3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMode3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatSide3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatClass3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMerge3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatName3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatStored3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatName3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMode3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatSide3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMerge3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatClass3);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatRow2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.componentCatalog2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMode2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatSide2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatClass2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMerge2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatName2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatStored2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatName2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMode2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatSide2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMerge2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatClass2);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatNameHeader);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatFileHeader);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatMergeHeader);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatClassHeader);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.lbl_CatRow1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.componentCatalog1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMode1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatSide1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatClass1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatMerge1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatName1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.chk_CatStored1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.tB_CatName1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMode1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatSide1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatMerge1);
-            this.splitPlateToeSlackMethodsPage.Controls.Add(this.comboBox_CatClass1);
-            this.splitPlateToeSlackMethodsPage.Location = new System.Drawing.Point(4, 22);
-            this.splitPlateToeSlackMethodsPage.Name = "splitPlateToeSlackMethodsPage";
-            this.splitPlateToeSlackMethodsPage.Padding = new System.Windows.Forms.Padding(3);
-            this.splitPlateToeSlackMethodsPage.Size = new System.Drawing.Size(789, 284);
-            this.splitPlateToeSlackMethodsPage.TabIndex = 6;
-            this.splitPlateToeSlackMethodsPage.Text = "SplitPlate";
-            this.splitPlateToeSlackMethodsPage.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.splitPlateMethodsPage, null);
+            this.structuresExtender.SetAttributeTypeName(this.splitPlateMethodsPage, null);
+            this.structuresExtender.SetBindPropertyName(this.splitPlateMethodsPage, null);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatStored4);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatStored3);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatStored2);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatStored1);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatList4);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatList3);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatList2);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatList1);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatList4);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatList3);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatList2);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatList1);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatName4);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatName3);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatName2);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatName1);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatRow4);
+            this.splitPlateMethodsPage.Controls.Add(this.componentCatalog4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMode4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatSide4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatClass4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMerge4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatName4);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatStored4);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatName4);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMode4);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatSide4);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMerge4);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatClass4);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatRow3);
+            this.splitPlateMethodsPage.Controls.Add(this.componentCatalog3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMode3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatSide3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatClass3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMerge3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatName3);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatStored3);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatName3);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMode3);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatSide3);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMerge3);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatClass3);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatRow2);
+            this.splitPlateMethodsPage.Controls.Add(this.componentCatalog2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMode2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatSide2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatClass2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMerge2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatName2);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatStored2);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatName2);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMode2);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatSide2);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMerge2);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatClass2);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatNameHeader);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatFileHeader);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatMergeHeader);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatClassHeader);
+            this.splitPlateMethodsPage.Controls.Add(this.lbl_CatRow1);
+            this.splitPlateMethodsPage.Controls.Add(this.componentCatalog1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMode1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatSide1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatClass1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatMerge1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatName1);
+            this.splitPlateMethodsPage.Controls.Add(this.chk_CatStored1);
+            this.splitPlateMethodsPage.Controls.Add(this.tB_CatName1);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMode1);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatSide1);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatMerge1);
+            this.splitPlateMethodsPage.Controls.Add(this.comboBox_CatClass1);
+            this.splitPlateMethodsPage.Location = new System.Drawing.Point(4, 22);
+            this.splitPlateMethodsPage.Name = "splitPlateMethodsPage";
+            this.splitPlateMethodsPage.Padding = new System.Windows.Forms.Padding(3);
+            this.splitPlateMethodsPage.Size = new System.Drawing.Size(789, 284);
+            this.splitPlateMethodsPage.TabIndex = 6;
+            this.splitPlateMethodsPage.Text = "SplitPlate";
+            this.splitPlateMethodsPage.UseVisualStyleBackColor = true;
             // 
             // tB_CatStored4
             // 
@@ -3627,8 +3627,8 @@ namespace RaldaFen
             ((System.ComponentModel.ISupportInitialize)(this.picture_v9)).EndInit();
             this.QueriesTabPage.ResumeLayout(false);
             this.QueriesTabPage.PerformLayout();
-            this.splitPlateToeSlackMethodsPage.ResumeLayout(false);
-            this.splitPlateToeSlackMethodsPage.PerformLayout();
+            this.splitPlateMethodsPage.ResumeLayout(false);
+            this.splitPlateMethodsPage.PerformLayout();
             this.detailsTabPage.ResumeLayout(false);
             this.detailsTabPage.PerformLayout();
             this.defaultAttributesMethodsTabPage.ResumeLayout(false);
