@@ -100,25 +100,24 @@ namespace RaldaFen
                         // The current work plane is saved here and restored after
                         // CreateConnections, also when an exception is thrown.
                         TransformationPlane currentTransformationPlane = workPlaneHandler.GetCurrentTransformationPlane();
-                        ArrayList arrayList;
+                        ArrayList info;
                         try
                         {
                             this.detailer = new BeamDetailer(ref this.pluginData, ref this.model);
                             this.detailer.LoadParameters();
                             // The two members are passed in pick order.
-                            arrayList = this.detailer.CreateConnections(this.pluginData.prof1, this.pluginData.prof2);
+                            info = this.detailer.CreateConnections(this.pluginData.prof1, this.pluginData.prof2);
                         }
                         finally
                         {
                             workPlaneHandler.SetCurrentTransformationPlane(currentTransformationPlane);
                         }
-                        this.ProcessResult(arrayList);
+                        this.ProcessResult(info);
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.ToString();
                 return false;
             }
             return true;

@@ -557,8 +557,7 @@ namespace RaldaFen
         /// </summary>
         private void SetDefaults()
         {
-            bool flag = this.parentPlugin.IsDefaultValue(this.location_system);
-            if (flag)
+            if (this.parentPlugin.IsDefaultValue(this.location_system))
             {
                 this.location_system = 0;
             }

@@ -103,9 +103,9 @@ namespace pelnovel
                 // once, by Remove below.
                 foreach (string propertyFileDirectory in EnvironmentFiles.PropertyFileDirectories)
                 {
-                    foreach (string propertyFileDirectory2 in System.IO.Directory.GetFiles(propertyFileDirectory, "*" + componentItem.AttributeFileExtension))
+                    foreach (string attributeFile in System.IO.Directory.GetFiles(propertyFileDirectory, "*" + componentItem.AttributeFileExtension))
                     {
-                        string text = FileManager.GetFileName(propertyFileDirectory2);
+                        string text = FileManager.GetFileName(attributeFile);
                         if (!string.IsNullOrEmpty(text))
                         {
                             componentAttributeFilesNames.Add(text);

@@ -65,9 +65,8 @@ namespace pelnovel
                     result = result && (Boolean)DrawPolygonMethodInfo.Invoke(toolMgr, new Object[] { r, color });
                 }
             }
-            catch (Exception error)
+            catch (Exception)
             {
-                error.ToString();
                 result = false;
             }
 

@@ -142,7 +142,6 @@ namespace pelnovel
             Screen desktop = Screen.PrimaryScreen;
             if (_form != null)
             {
-                Screen.GetWorkingArea(_form);
                 desktop = Screen.FromControl(_form);
             }
 
